@@ -1,8 +1,13 @@
 using System.Windows.Forms;
-using System.Data.SqlServerCe;
 
 namespace WELBETOR
 {
+	public class CtlColorEventArgs : System.EventArgs
+	{
+	}
+	public struct HelpInfo
+	{
+	}
 	public delegate void CtlColorEventHandler(object sender, CtlColorEventArgs e);
 	/// <summary>
 	/// A handler can set Cancel to stop the tab change.

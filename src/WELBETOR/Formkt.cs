@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.SqlServerCe;
 
 namespace WELBETOR
 {
@@ -19,6 +18,10 @@ namespace WELBETOR
         private System.Windows.Forms.MenuItem menuItem5;
         private System.Windows.Forms.MainMenu mainMenu1;
         private System.Windows.Forms.MenuItem menuItem1;
+        private System.Windows.Forms.MenuItem menuItem7;
+        private System.Windows.Forms.MenuItem menuItem8;
+        private System.Windows.Forms.MenuItem menuItem9;
+        private System.Windows.Forms.MenuItem menuItem11;
         private MessageHook hook8;
         private System.Windows.Forms.Button button1;
         /// <summary>
@@ -106,6 +109,10 @@ namespace WELBETOR
 			this.treeView1 = new System.Windows.Forms.TreeView();
 			this.imageList1 = new System.Windows.Forms.ImageList();
 			this.mainMenu1 = new System.Windows.Forms.MainMenu();
+			this.menuItem7 = new System.Windows.Forms.MenuItem();
+			this.menuItem8 = new System.Windows.Forms.MenuItem();
+			this.menuItem9 = new System.Windows.Forms.MenuItem();
+			this.menuItem11 = new System.Windows.Forms.MenuItem();
 			this.button1 = new System.Windows.Forms.Button();
 			this.button2 = new System.Windows.Forms.Button();
 			this.button3 = new System.Windows.Forms.Button();
@@ -135,20 +142,24 @@ namespace WELBETOR
 			// menuItem3
 			// 
 			this.menuItem3.Text = "Новый Документ";
+			this.menuItem3.Click += new System.EventHandler(this.menuItem8_Click);
 			
 			// 
 			// menuItem4
 			// 
 			this.menuItem4.Text = "Новый Регистр";
+			this.menuItem4.Click += new System.EventHandler(this.menuItem9_Click);
 			
 			// 
 			// menuItem5
 			// 
 			this.menuItem5.Text = "Новый Отчет";
+			this.menuItem5.Click += new System.EventHandler(this.menuItem9_Click);
 			
 			// 
 			// treeView1
 			// 
+			this.treeView1.ContextMenu = this.contextMenu1;
 			this.treeView1.ImageList = this.imageList1;
 			this.treeView1.Location = new System.Drawing.Point(8, 8);
 			treeNode1.ImageIndex = 2;
@@ -229,6 +240,33 @@ namespace WELBETOR
 			this.imageList1.Images.Add(((System.Drawing.Image)(resources.GetObject("resource9"))));
 			this.imageList1.ImageSize = new System.Drawing.Size(16, 16);
 			// 
+			// mainMenu1
+			// 
+			this.mainMenu1.MenuItems.Add(this.menuItem7);
+			this.mainMenu1.MenuItems.Add(this.menuItem8);
+			this.mainMenu1.MenuItems.Add(this.menuItem9);
+			this.mainMenu1.MenuItems.Add(this.menuItem11);
+			// 
+			// menuItem7
+			// 
+			this.menuItem7.Text = "Новый Справочник";
+			this.menuItem7.Click += new System.EventHandler(this.menuItem7_Click);
+			// 
+			// menuItem8
+			// 
+			this.menuItem8.Text = "Новый Документ";
+			this.menuItem8.Click += new System.EventHandler(this.menuItem8_Click);
+			// 
+			// menuItem9
+			// 
+			this.menuItem9.Text = "Резерв";
+			this.menuItem9.Click += new System.EventHandler(this.menuItem9_Click);
+			// 
+			// menuItem11
+			// 
+			this.menuItem11.Text = "Выход";
+			this.menuItem11.Click += new System.EventHandler(this.menuItem11_Click);
+			// 
 			// button1
 			// 
 			this.button1.Location = new System.Drawing.Point(16, 232);
@@ -263,7 +301,8 @@ namespace WELBETOR
 			// 
 			// Formkt
 			// 
-this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.SizableToolWindow;
+			// Mono shows no menu on a tool window, so the main window is a plain sizable one.
+this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
 this.BackColor = System.Drawing.Color.LemonChiffon;
 			this.Controls.Add(this.button4);
 			this.Controls.Add(this.button3);
@@ -292,7 +331,7 @@ this.BackColor = System.Drawing.Color.LemonChiffon;
 
 		private void menuItem2_Click(object sender, System.EventArgs e)
 		{
-			
+			menuItem7_Click(sender, e);
 		}
 
 		private void menuItem8_Click(object sender, System.EventArgs e)
