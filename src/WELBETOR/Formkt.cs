@@ -617,7 +617,6 @@ this.BackColor = System.Drawing.Color.LemonChiffon;
 
 		private void Formkt_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			 Close();
 		}
 		private void hook_HelpEvent8(object sender, HelpEventArgs e)
 		{

@@ -147,7 +147,7 @@ this.BackColor = System.Drawing.Color.LemonChiffon;
 
 		private void textBox1_LostFocus(object sender, System.EventArgs e)
 		{
-			
+			inputPanel1.Enabled = false;
 		}
 
 		private void Formnd1_GotFocus(object sender, EventArgs e)

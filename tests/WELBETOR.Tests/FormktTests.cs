@@ -161,7 +161,8 @@ namespace WELBETOR.Tests
 					Field<Button>(f, "button1").PerformClick();
 				},
 				Next("Кол", "Цена", "Сумма"));
-			Drive(() => Click(kt, "Новый Документ"), Next("Приход"), Next(), Next("A", "B", "C"));
+			// The second document comes from the tree's context menu.
+			Drive(() => Field<MenuItem>(kt, "menuItem3").PerformClick(), Next("Приход"), Next(), Next("A", "B", "C"));
 			Assert.Equal(new[] { "Товары disabled", "21 disabled", "31 disabled", "41 disabled", "51 disabled" }, combos);
 			Assert.Equal(new[] { "Продажа", "Приход", "31" }, new[] { kt.doktexti[0, 0], kt.doktexti[1, 0], kt.doktexti[2, 0] });
 			Assert.Equal(new[] { true, false, true, false, false, false },
@@ -203,8 +204,15 @@ namespace WELBETOR.Tests
 		[Fact]
 		public void ExitEndsTheProgram()
 		{
-			// Drive fails if the program is still running 30 seconds after the click.
-			Drive(RunMain, f => Click(f, "Выход"));
+			// Drive fails if the program is still running 30 seconds after the click. The form is
+			// closed once, so it is not yet disposed while its closing events run.
+			bool disposedWhileClosing = true;
+			Drive(RunMain, f =>
+			{
+				f.FormClosing += delegate { disposedWhileClosing = f.IsDisposed; };
+				Click(f, "Выход");
+			});
+			Assert.False(disposedWhileClosing);
 		}
 
 		[DllImport("libc")] static extern int open(string path, int flags, int mode);
