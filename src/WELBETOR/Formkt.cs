@@ -223,7 +223,7 @@ namespace WELBETOR
 			treeNode1.Text = "2C";
 			this.treeView1.Nodes.Add(treeNode1);
 			this.treeView1.Size = new System.Drawing.Size(216, 248);
-			this.treeView1.AfterCheck += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterСheck);
+			this.treeView1.AfterCheck += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterCheck);
 			this.treeView1.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);
 			// 
 			// imageList1
@@ -605,7 +605,7 @@ this.BackColor = System.Drawing.Color.LemonChiffon;
 		{
 			
 		}
-		private void treeView1_AfterСheck(object sender, System.Windows.Forms.TreeViewEventArgs e)
+		private void treeView1_AfterCheck(object sender, System.Windows.Forms.TreeViewEventArgs e)
 		{
 		}
 
